@@ -21,8 +21,7 @@ namespace XServer_18 {
         private System.Threading.SendOrPostCallback renderMapRotOperationCompleted;
         
         public XMapWSService() {
-            string urlSetting = "http://127.0.0.1:50010/xmap/ws/XMap";
-            this.Url = urlSetting;
+            this.Url = "http://127.0.0.1:50010/xmap/ws/XMap";
         }
         
         public event renderMapCompletedEventHandler renderMapCompleted;
