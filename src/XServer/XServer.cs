@@ -294,7 +294,7 @@ namespace XServer {
         public override string ToString() {
             if (point != null) return point.ToString();
             if (wkb != null) return wkb.ToString();
-            if (wkt != null) return wkt.ToString();
+            if (wkt != null) return wkt;
             return "n/a";
         }
     }
